@@ -1,0 +1,11 @@
+namespace SCMFileContentSearch
+{
+    class Engine
+    {
+        public string findFile(string contentToSearch, string fileToSearch)
+        {
+            string result = "";
+            return result;
+        }
+    }
+}
