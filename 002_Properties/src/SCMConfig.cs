@@ -10,7 +10,7 @@ namespace SCMFileContentSearch
 
         public SCMConfig(string appPath)
         {
-            this.configFile = appPath + @"\SCMConfig.xml";
+            this.configFile = Path.Combine(appPath, "SCMConfig.xml");
         }
 
         public string SaveConfigFile(string tempPath, string serverAddress, string serverPort, string scmUserName, string scmPassword)

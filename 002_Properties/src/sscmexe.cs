@@ -12,7 +12,7 @@ namespace SCMFileContentSearch
             {
                 Process p = new Process();
                 p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                p.StartInfo.FileName = @"C:\Program Files\Alrelia\Surround SCM\sscm.exe";
+                p.StartInfo.FileName = Properties.Settings.Default.SscmPath;
                 p.StartInfo.Arguments = s_command;
                 p.StartInfo.CreateNoWindow = false; 
                 p.Start();                
@@ -34,7 +34,7 @@ namespace SCMFileContentSearch
                 Process p = new Process();
                 p.StartInfo.UseShellExecute = false;
                 p.StartInfo.WindowStyle = ProcessWindowStyle.Hidden;
-                p.StartInfo.FileName = @"C:\Program Files\Alrelia\Surround SCM\sscm.exe";
+                p.StartInfo.FileName = Properties.Settings.Default.SscmPath;
                 p.StartInfo.Arguments = s_command;
                 p.StartInfo.RedirectStandardOutput = true;
                 p.StartInfo.CreateNoWindow = true;

@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using Serena.Scm.UDP;
 
 namespace SCMFileContentSearch
 {

@@ -12,5 +12,14 @@ namespace SCMFileContentSearch.Properties {
                 return defaultInstance;
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("C:\\Program Files\\Alrelia\\Surround SCM\\sscm.exe")]
+        public string SscmPath {
+            get {
+                return ((string)(this["SscmPath"]));
+            }
+        }
     }
 }

@@ -1,0 +1,3 @@
+// shows the opening hours on each page
+function showHours() {
+}
