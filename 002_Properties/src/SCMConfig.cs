@@ -1,6 +1,8 @@
 using System;
 using System.Xml;
 using System.IO;
+using System.Security.Cryptography;
+using System.Text;
 
 namespace SCMFileContentSearch
 {
@@ -56,7 +58,7 @@ namespace SCMFileContentSearch
             xmlDoc.ChildNodes.Item(1).AppendChild(xmlElemSCMUserName);
 
             xmlElemSCMPassword = xmlDoc.CreateElement("", "Password", "");
-            xmlText = xmlDoc.CreateTextNode(scmPassword);
+            xmlText = xmlDoc.CreateTextNode(Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(scmPassword), null, DataProtectionScope.CurrentUser)));
             xmlElemSCMPassword.AppendChild(xmlText);
             xmlDoc.ChildNodes.Item(1).AppendChild(xmlElemSCMPassword);
 
@@ -147,6 +149,8 @@ namespace SCMFileContentSearch
                 XmlNode root = doc.DocumentElement;
                 root = root.SelectSingleNode("//Password");
                 result = root.InnerText;
+                //protected for the current user; a password saved in plain text before is kept as read
+                result = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(result), null, DataProtectionScope.CurrentUser));
             }
             catch (Exception e)
             {

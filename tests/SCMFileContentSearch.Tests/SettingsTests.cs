@@ -20,10 +20,19 @@ namespace SCMFileContentSearch.Tests
 
             SCMConfig config = new SCMConfig(folder);
             Assert.True(config.Exists());
+            Assert.DoesNotContain("secret", File.ReadAllText(config.configFile));
             Assert.Equal("/tmp/scm", config.getTempDir());
             Assert.Equal("localhost", config.getServerAddress());
             Assert.Equal("4900", config.getServerPort());
             Assert.Equal("alice", config.getSCMUserName());
+            Assert.Equal("secret", config.getSCMPassword());
+        }
+
+        [Fact]
+        public void APasswordSavedInPlainTextBeforeIsStillRead()
+        {
+            SCMConfig config = new SCMConfig(NewFolder());
+            File.WriteAllText(config.configFile, "<ROOT><Password>secret</Password></ROOT>");
             Assert.Equal("secret", config.getSCMPassword());
         }
 
