@@ -18,7 +18,7 @@ namespace SCMFileContentSearch
                 using (fs)
                 {
                     buffer = new byte[fs.Length];
-                    fs.Read(buffer, 0, (int)buffer.Length);
+                    fs.Read(buffer, 0, buffer.Length);
                 }
                 if (buffer.Length > 3 && buffer[0] == 0x00 && buffer[1] == 0x00 && buffer[2] == 0xfe && buffer[3] == 0xff)
                     return true;

@@ -17,7 +17,6 @@ namespace SCMFileContentSearch
                 p.StartInfo.CreateNoWindow = false; 
                 p.Start();                
                 p.WaitForExit();                
-                int a = p.ExitCode;
             }
             catch (Exception ex)
             {
@@ -41,8 +40,7 @@ namespace SCMFileContentSearch
                 p.Start();
                 string output = p.StandardOutput.ReadToEnd();
                 p.WaitForExit();
-                int a = p.ExitCode;
-                if (a != 0)
+                if (p.ExitCode != 0)
                 {
                     result = "Error: " + output;
                 }
